@@ -277,7 +277,7 @@ namespace CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef {
             inValue.Body = new CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.SetUserFormSetListRequestBody();
             inValue.Body.userid = userid;
             inValue.Body.formcd = formcd;
-            CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.SetUserFormSetListResponse retVal = ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).SetUserFormSetList(inValue);
+            ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).SetUserFormSetList(inValue);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.DelUserFormSetListResponse CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap.DelUserFormSetList(CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.DelUserFormSetListRequest request) {
@@ -288,7 +288,7 @@ namespace CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef {
             inValue.Body = new CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.DelUserFormSetListRequestBody();
             inValue.Body.userid = userid;
             inValue.Body.formcd = formcd;
-            CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.DelUserFormSetListResponse retVal = ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).DelUserFormSetList(inValue);
+            ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).DelUserFormSetList(inValue);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.GetOcrTagResponse CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap.GetOcrTag(CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.GetOcrTagRequest request) {
@@ -363,7 +363,7 @@ namespace CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef {
             inValue.Body.consentmstrid = consentmstrid;
             inValue.Body.hostype = hostype;
             inValue.Body.orddeptcd = orddeptcd;
-            CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.delEformDataResponse retVal = ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).delEformData(inValue);
+            ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).delEformData(inValue);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.insertPrintDataResponse CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap.insertPrintData(CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.insertPrintDataRequest request) {
@@ -386,7 +386,7 @@ namespace CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef {
             inValue.Body.prntcnt = prntcnt;
             inValue.Body.autoprint = autoprint;
             inValue.Body.ocrprintyn = ocrprintyn;
-            CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.insertPrintDataResponse retVal = ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).insertPrintData(inValue);
+            ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).insertPrintData(inValue);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.UpdateUserSetupResponse CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap.UpdateUserSetup(CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.UpdateUserSetupRequest request) {
@@ -397,7 +397,7 @@ namespace CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef {
             inValue.Body = new CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.UpdateUserSetupRequestBody();
             inValue.Body.userid = userid;
             inValue.Body.status = status;
-            CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.UpdateUserSetupResponse retVal = ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).UpdateUserSetup(inValue);
+            ((CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap)(this)).UpdateUserSetup(inValue);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.GetUnfinishedListPerDoctorResponse CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.HospitalSvcSoap.GetUnfinishedListPerDoctor(CLIP.eForm.Consent.Norravia.UI.HospitalSvcRef.GetUnfinishedListPerDoctorRequest request) {
