@@ -17,15 +17,15 @@ namespace HospitalSvcStub {
 
         IEnumerable<XElement> Visits => data.Elements("patient").Elements("visit");
         IEnumerable<XElement> Forms => data.Descendants("form");
-        IEnumerable<XElement> User(string userid) => data.Elements("user").Where(u => A(u, "userid") == userid);
+        IEnumerable<XElement> User(string userid) => data.Elements("user").Where(u => AttributeOf(u, "userid") == userid);
 
         // An attribute of the element or, failing that, of the nearest element around it.
-        static string A(XElement e, string name) => e.AncestorsAndSelf().Select(x => (string)x.Attribute(name)).FirstOrDefault(v => v != null);
+        static string AttributeOf(XElement e, string name) => e.AncestorsAndSelf().Select(x => (string)x.Attribute(name)).FirstOrDefault(v => v != null);
 
         // Whether each attribute named equals the value beside it; an empty value filters nothing.
         static bool Match(XElement e, params string[] namesAndValues) {
             for (int i = 0; i < namesAndValues.Length; i += 2)
-                if (!string.IsNullOrEmpty(namesAndValues[i + 1]) && A(e, namesAndValues[i]) != namesAndValues[i + 1]) return false;
+                if (!string.IsNullOrEmpty(namesAndValues[i + 1]) && AttributeOf(e, namesAndValues[i]) != namesAndValues[i + 1]) return false;
             return true;
         }
 
@@ -35,12 +35,12 @@ namespace HospitalSvcStub {
 
         // An in-patient counts from admission to discharge, any other visit on its own day.
         static bool OnDay(XElement visit, string day) => string.IsNullOrEmpty(day) ||
-            (A(visit, "ordtype") == "I" ? Between(day, A(visit, "orddd"), A(visit, "dschdd")) : A(visit, "orddd") == day);
+            (AttributeOf(visit, "ordtype") == "I" ? Between(day, AttributeOf(visit, "orddd"), AttributeOf(visit, "dschdd")) : AttributeOf(visit, "orddd") == day);
 
         // A value object whose fields are filled from the attributes of the same names.
         static T Vo<T>(XElement e) where T : new() {
             var vo = new T();
-            foreach (var field in typeof(T).GetFields()) field.SetValue(vo, A(e, field.Name));
+            foreach (var field in typeof(T).GetFields()) field.SetValue(vo, AttributeOf(e, field.Name));
             return vo;
         }
 
@@ -62,13 +62,13 @@ namespace HospitalSvcStub {
 
         public GetSignImageResponse GetSignImage(GetSignImageRequest request) =>
             new GetSignImageResponse { Body = new GetSignImageResponseBody { GetSignImageResult = User(request.Body.userid)
-                .Select(u => new UserSignImageVO { userid = A(u, "userid"), signimage = Convert.FromBase64String(A(u, "sign")) }).FirstOrDefault() } };
+                .Select(u => new UserSignImageVO { userid = AttributeOf(u, "userid"), signimage = Convert.FromBase64String(AttributeOf(u, "sign")) }).FirstOrDefault() } };
 
         public GetConsentSetListResponse GetConsentSetList(GetConsentSetListRequest request) =>
             new GetConsentSetListResponse { Body = new GetConsentSetListResponseBody { GetConsentSetListResult = User(request.Body.userNo).Elements("consent").Select(Vo<ConsentSetVO>).ToArray() } };
 
         public SetUserFormSetListResponse SetUserFormSetList(SetUserFormSetListRequest request) {
-            foreach (var user in User(request.Body.userid).Where(u => !u.Elements("consent").Any(c => A(c, "formcd") == request.Body.formcd)))
+            foreach (var user in User(request.Body.userid).Where(u => !u.Elements("consent").Any(c => AttributeOf(c, "formcd") == request.Body.formcd)))
                 user.Add(new XElement("consent", new XAttribute("formcd", request.Body.formcd)));
             return new SetUserFormSetListResponse();
         }
@@ -80,14 +80,14 @@ namespace HospitalSvcStub {
 
         public GetDeptListResponse GetDeptList(GetDeptListRequest request) =>
             new GetDeptListResponse { Body = new GetDeptListResponseBody { GetDeptListResult = data.Elements("dept")
-                .Where(d => string.IsNullOrEmpty(request.Body.ordtype) || A(d, "ordtypes").Split(' ').Contains(request.Body.ordtype)).Select(Vo<DeptListVO>).ToArray() } };
+                .Where(d => string.IsNullOrEmpty(request.Body.ordtype) || AttributeOf(d, "ordtypes").Split(' ').Contains(request.Body.ordtype)).Select(Vo<DeptListVO>).ToArray() } };
 
         public GetWardListResponse GetWardList(GetWardListRequest request) =>
             new GetWardListResponse { Body = new GetWardListResponseBody { GetWardListResult = data.Elements("ward").Select(Vo<DeptListVO>).ToArray() } };
 
         public GetDoctorListResponse GetDoctorList(GetDoctorListRequest request) =>
             new GetDoctorListResponse { Body = new GetDoctorListResponseBody { GetDoctorListResult = data.Elements("user")
-                .Where(u => Match(u, "jobkindcd", "D", "deptcd", request.Body.orddeptcd)).Select(u => new DocListVO { doctorid = A(u, "userid"), doctornm = A(u, "username") }).ToArray() } };
+                .Where(u => Match(u, "jobkindcd", "D", "deptcd", request.Body.orddeptcd)).Select(u => new DocListVO { doctorid = AttributeOf(u, "userid"), doctornm = AttributeOf(u, "username") }).ToArray() } };
 
         public GetInPatListResponse GetInPatList(GetInPatListRequest request) {
             var b = request.Body;
@@ -129,7 +129,7 @@ namespace HospitalSvcStub {
         public GetTrmtDateListResponse GetTrmtDateList(GetTrmtDateListRequest request) {
             var b = request.Body;
             return new GetTrmtDateListResponse { Body = new GetTrmtDateListResponseBody { GetTrmtDateListResult = Visits
-                .Where(v => Match(v, "pid", b.patientNo, "ordtype", b.searchType, "orddeptcd", b.orddeptcd) && Between(A(v, "orddd"), null, b.searchClnDate))
+                .Where(v => Match(v, "pid", b.patientNo, "ordtype", b.searchType, "orddeptcd", b.orddeptcd) && Between(AttributeOf(v, "orddd"), null, b.searchClnDate))
                 .Select(Vo<ClnDateForDropdownVO>).ToArray() } };
         }
 
@@ -152,7 +152,7 @@ namespace HospitalSvcStub {
             var b = request.Body;
             var form = new XElement("form", new XAttribute("status", "P"));
             foreach (var field in typeof(insertPrintDataRequestBody).GetFields()) form.SetAttributeValue(field.Name, field.GetValue(b));
-            (data.Elements("patient").FirstOrDefault(p => A(p, "pid") == b.pid) ?? data).Add(form);
+            (data.Elements("patient").FirstOrDefault(p => AttributeOf(p, "pid") == b.pid) ?? data).Add(form);
             Console.WriteLine("printed form {0} of {1} {2} {3} {4}, ocr tag {5}", b.formcd, b.pid, b.ordtype, b.orddd, b.cretno, b.ocrtag);
             return new insertPrintDataResponse();
         }
@@ -166,7 +166,7 @@ namespace HospitalSvcStub {
         public GetUnfinishedListPerDoctorResponse GetUnfinishedListPerDoctor(GetUnfinishedListPerDoctorRequest request) {
             var b = request.Body;
             return new GetUnfinishedListPerDoctorResponse { Body = new GetUnfinishedListPerDoctorResponseBody { GetUnfinishedListPerDoctorResult = Forms
-                .Where(f => Match(f, "orddrid", b.userid, "status", b.status) && Between(A(f, "orddd"), b.fromdd, b.todd)).Select(Vo<UnFinishedListVO>).ToArray() } };
+                .Where(f => Match(f, "orddrid", b.userid, "status", b.status) && Between(AttributeOf(f, "orddd"), b.fromdd, b.todd)).Select(Vo<UnFinishedListVO>).ToArray() } };
         }
     }
 
